@@ -74,13 +74,21 @@ public class GameTests {
 		Assert.Equal (1f, back.transform.localScale.x);
 	}
 
+	static void SetProgress (int level, int bookLevel, int exp, int requiredEXP, int reviewFlg) {
+		StartManager.Level = level;
+		StartManager.bookLevel = bookLevel;
+		StartManager.EXP = exp;
+		StartManager.RequiredEXP = requiredEXP;
+		StartManager.ReviewFlg = reviewFlg;
+	}
+
+	static int[] Progress () {
+		return new [] { StartManager.Level, StartManager.bookLevel, StartManager.EXP, StartManager.RequiredEXP, StartManager.ReviewFlg };
+	}
+
 	[Fact]
 	public void SaveWritesProgressAndCountsTheItemsInTheScene () {
-		StartManager.Level = 3;
-		StartManager.bookLevel = 2;
-		StartManager.EXP = 15;
-		StartManager.RequiredEXP = 30;
-		StartManager.ReviewFlg = 1;
+		SetProgress (3, 2, 15, 30, 1);
 		new GameObject ("item 1").tag = "item";
 		new GameObject ("item 2").tag = "item";
 		new GameObject ("fish").tag = "fish";
@@ -97,26 +105,22 @@ public class GameTests {
 
 	[Fact]
 	public void LoadGivesBackWhatSaveWrote () {
-		StartManager.Level = 5;
-		StartManager.bookLevel = 4;
-		StartManager.EXP = 33;
-		StartManager.RequiredEXP = 50;
-		StartManager.ReviewFlg = 1;
+		SetProgress (5, 4, 33, 50, 1);
 		StartManager.save ();
-		StartManager.Level = StartManager.bookLevel = StartManager.EXP = StartManager.RequiredEXP = StartManager.ReviewFlg = 0;
+		SetProgress (0, 0, 0, 0, 0);
 
 		StartManager.load ();
 
-		Assert.Equal (new [] { 5, 4, 33, 50, 1 }, new [] { StartManager.Level, StartManager.bookLevel, StartManager.EXP, StartManager.RequiredEXP, StartManager.ReviewFlg });
+		Assert.Equal (new [] { 5, 4, 33, 50, 1 }, Progress ());
 	}
 
 	[Fact]
 	public void LoadWithNothingStoredGivesTheDefaults () {
-		StartManager.Level = StartManager.bookLevel = StartManager.EXP = StartManager.RequiredEXP = StartManager.ReviewFlg = 7;
+		SetProgress (7, 7, 7, 7, 7);
 
 		StartManager.load ();
 
-		Assert.Equal (new [] { 1, 0, 0, 10, 0 }, new [] { StartManager.Level, StartManager.bookLevel, StartManager.EXP, StartManager.RequiredEXP, StartManager.ReviewFlg });
+		Assert.Equal (new [] { 1, 0, 0, 10, 0 }, Progress ());
 	}
 
 	[Fact]
