@@ -123,7 +123,7 @@ public class StartManager : MonoBehaviour {
 	}
 
 	void OnApplicationPause(bool pauseStatus){
-		if (pauseStatus == false) {
+		if (pauseStatus == true) {
 			adPause ();
 		} else {
 			adResume ();

@@ -127,13 +127,13 @@ public class GameTests {
 	public void PauseAndResumeStopAndStartTheIconAd () {
 		GameObject title = TitleScene (640, 960, out _);
 
-		string resumed = Output (() => title.SendMessage ("OnApplicationPause", false));
 		string paused = Output (() => title.SendMessage ("OnApplicationPause", true));
+		string resumed = Output (() => title.SendMessage ("OnApplicationPause", false));
 
-		Assert.Contains ("GameFeatUnityPlugin.stopIconAd", resumed);
-		Assert.DoesNotContain ("startIconAd", resumed);
-		Assert.Contains ("GameFeatUnityPlugin.startIconAd", paused);
-		Assert.DoesNotContain ("stopIconAd", paused);
+		Assert.Contains ("GameFeatUnityPlugin.stopIconAd", paused);
+		Assert.DoesNotContain ("startIconAd", paused);
+		Assert.Contains ("GameFeatUnityPlugin.startIconAd", resumed);
+		Assert.DoesNotContain ("stopIconAd", resumed);
 	}
 
 	[Fact]
